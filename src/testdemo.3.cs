@@ -188,12 +188,12 @@ namespace MODBUS.GUI
 
                 TB_write43032.Text = "100";
                 TB_43032.Text = "100";
-                HMI.WriteFloat(device1, 43008, TB_43008.Text);
+                HMI.WriteFloat(device1, 43032, TB_43032.Text);
                 System.Threading.Thread.Sleep(10);
 
                 TB_write43042.Text = "500";
                 TB_43042.Text = "500";
-                HMI.WriteFloat(device1, 43008, TB_43008.Text);
+                HMI.WriteFloat(device1, 43042, TB_43042.Text);
                 System.Threading.Thread.Sleep(10);
 
                 TB_write43106.Text = "10";

@@ -225,7 +225,7 @@ namespace MODBUS.GUI
         {
           return;
         }
-        HMI.WriteFloat(device1, 42100, TB_write42100.Text); Thread.Sleep(15); 
+        HMI.WriteWord(device1, 42100, TB_write42100.Text); Thread.Sleep(15); 
       }
     }
     private void RXSEND_Click(object sender, EventArgs e)
