@@ -164,11 +164,11 @@ namespace PROTOCOL
         /// </summary>
         public static bool WriteBCD16(ModbusClient client, int reg, string text, bool bcd)
         {
-            int value;
             if (!bcd)
             {
                 return WriteWord(client, reg, text);
             }
+            int value;
             if (!int.TryParse(text, out value) || value < 0 || value > 9999)
             {
                 return false;

@@ -259,7 +259,7 @@ namespace MODBUS.GUI.Tests
         }
 
         [Fact]
-        public void ParameterUpload_SavesEveryHoldingRegisterToADocx()
+        public async Task ParameterUpload_SavesEveryHoldingRegisterToADocx()
         {
             using (Session s = new Session("42111=1111", "43000=16712"))
             {
@@ -267,7 +267,7 @@ namespace MODBUS.GUI.Tests
                 string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".docx");
                 Task answer = s.AnswerFileDialog(path);
                 s.Click("cSD21528回到出廠值ToolStripMenuItem");
-                answer.Wait();
+                await answer;
                 using (WordprocessingDocument document = WordprocessingDocument.Open(path, false))
                 {
                     List<string> lines = document.MainDocumentPart.Document.Body.Elements<Paragraph>().Select(p => p.InnerText).ToList();
@@ -281,7 +281,7 @@ namespace MODBUS.GUI.Tests
         }
 
         [Fact]
-        public void ParameterDownload_WritesEachEntryByItsDataType()
+        public async Task ParameterDownload_WritesEachEntryByItsDataType()
         {
             using (Session s = new Session())
             {
@@ -293,7 +293,7 @@ namespace MODBUS.GUI.Tests
                 }
                 Task answer = s.AnswerFileDialog(path);
                 s.Click("參數下載ToolStripMenuItem");
-                answer.Wait();
+                await answer;
                 Assert.Equal(new[] { "write 42104 = 33", "write 43000 = 16416 0", "write 40702 = 4660" }, s.Sent());
                 s.Shows("TB_40702", "1234");
                 File.Delete(path);
