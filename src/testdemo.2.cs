@@ -20,12 +20,12 @@ namespace MODBUS.GUI {
 			if (e.KeyCode == Keys.Return) {
 				// Blank or whitespace-only text sends nothing, so Enter on an empty box leaves the
 				// register unchanged.
-				if (string.IsNullOrWhiteSpace(this.TB_write43100.Text)) {
+				if (string.IsNullOrWhiteSpace(this.TB_write43100.Text) || !float.TryParse(this.TB_write43100.Text, out float value)) {
 					return;
 				}
-				// Convert.ToSingle throws on text that is not a number, so such text stops here
-				// and the write below never runs. The converted bits are not kept.
-				BitConverter.ToUInt32(BitConverter.GetBytes(Convert.ToSingle(this.TB_write43100.Text)), 0);
+				// Text that is not a number returns above too, so the write below never runs. The
+				// converted bits are not kept.
+				BitConverter.ToUInt32(BitConverter.GetBytes(value), 0);
 				HMI.WriteFloat(this.device1, 43100, this.TB_write43100.Text);
 				// Each write is followed by a short sleep on the UI thread. This spaces
 				// consecutive writes to the device and freezes the form for that time.
@@ -35,10 +35,10 @@ namespace MODBUS.GUI {
 
 		private void TB_write43102_KeyDown(object sender, KeyEventArgs e) {
 			if (e.KeyCode == Keys.Return) {
-				if (string.IsNullOrWhiteSpace(this.TB_write43102.Text)) {
+				if (string.IsNullOrWhiteSpace(this.TB_write43102.Text) || !float.TryParse(this.TB_write43102.Text, out float value)) {
 					return;
 				}
-				BitConverter.ToUInt32(BitConverter.GetBytes(Convert.ToSingle(this.TB_write43102.Text)), 0);
+				BitConverter.ToUInt32(BitConverter.GetBytes(value), 0);
 				HMI.WriteFloat(this.device1, 43102, this.TB_write43102.Text);
 				Thread.Sleep(15);
 			}
@@ -258,7 +258,7 @@ namespace MODBUS.GUI {
 		}
 
 		/// <summary>
-		/// Unlike 43008 and 43010, this float handler has no local Convert.ToSingle, so non-numeric
+		/// Unlike 43008 and 43010, this float handler has no local float.TryParse, so non-numeric
 		/// text reaches HMI.WriteFloat.
 		/// </summary>
 		private void TB_write43006_KeyDown(object sender, KeyEventArgs e) {
@@ -279,10 +279,10 @@ namespace MODBUS.GUI {
 
 		private void TB_write43008_KeyDown(object sender, KeyEventArgs e) {
 			if (e.KeyCode == Keys.Return) {
-				if (string.IsNullOrWhiteSpace(this.TB_write43008.Text)) {
+				if (string.IsNullOrWhiteSpace(this.TB_write43008.Text) || !float.TryParse(this.TB_write43008.Text, out float value)) {
 					return;
 				}
-				BitConverter.ToUInt32(BitConverter.GetBytes(Convert.ToSingle(this.TB_write43008.Text)), 0);
+				BitConverter.ToUInt32(BitConverter.GetBytes(value), 0);
 				HMI.WriteFloat(this.device1, 43008, this.TB_write43008.Text);
 				Thread.Sleep(15);
 			}
@@ -296,10 +296,10 @@ namespace MODBUS.GUI {
 
 		private void TB_write43010_KeyDown(object sender, KeyEventArgs e) {
 			if (e.KeyCode == Keys.Return) {
-				if (string.IsNullOrWhiteSpace(this.TB_write43010.Text)) {
+				if (string.IsNullOrWhiteSpace(this.TB_write43010.Text) || !float.TryParse(this.TB_write43010.Text, out float value)) {
 					return;
 				}
-				BitConverter.ToUInt32(BitConverter.GetBytes(Convert.ToSingle(this.TB_write43010.Text)), 0);
+				BitConverter.ToUInt32(BitConverter.GetBytes(value), 0);
 				HMI.WriteFloat(this.device1, 43010, this.TB_write43010.Text);
 				Thread.Sleep(15);
 			}

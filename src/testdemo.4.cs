@@ -359,11 +359,11 @@ namespace MODBUS.GUI
                         // Example: an entry reading "40718: 20" splits into "40718" and " 20".
                         // Substring(1) drops the first character after the colon, so "20" is sent.
                         // Any text after a second colon is ignored.
-                        string[] getdata = item.FirstChild.InnerText.Split(':');
-                        // Convert.ToInt32 throws on text that is not a whole number, and nothing
-                        // here catches it. One such entry stops the loop, and the entries already
-                        // written stay in the controller.
-                        int addr = Convert.ToInt32(getdata[0]);
+                        string[] getdata = item.InnerText.Split(':');
+                        // Entries whose text before the colon is not a whole number, such as blank
+                        // paragraphs and the closing section properties, are skipped.
+                        int addr;
+                        if (!int.TryParse(getdata[0], out addr)) continue;
                         // The type check covers W, INT16, D, INT32, FLOAT and BCD. Entries whose
                         // type is anything else are not written, but the pause below still runs
                         // for them.
@@ -695,7 +695,8 @@ namespace MODBUS.GUI
             HMI.WriteWord(device1, 42052, TB_42052.Text); Thread.Sleep(10);
 
             // 42021 is written a second time here, with 160. Because this is the later write, 160
-            // is the value left in the controller, while TB_write42021 still shows 10.
+            // is the value left in the controller and in both boxes.
+            TB_write42021.Text = "160";
             TB_42021.Text = "160";
             HMI.WriteWord(device1, 42021, TB_42021.Text); Thread.Sleep(10);
 

@@ -374,13 +374,13 @@ namespace MODBUS.GUI
     {
       if (e.KeyCode == Keys.Return)
       {
-        if (String.IsNullOrWhiteSpace(TB_write43110.Text))
+        if (String.IsNullOrWhiteSpace(TB_write43110.Text) || !float.TryParse(TB_write43110.Text, out float value))
         {  
           return;
         }
-        // Convert.ToSingle throws FormatException for text that isn't a number in the current
-        // culture, so such input stops the handler here and nothing is written.
-        UInt32 uintValue = BitConverter.ToUInt32(BitConverter.GetBytes(Convert.ToSingle(TB_write43110.Text)), 0);
+        // Text that isn't a number in the current culture returns above, so nothing is
+        // written.
+        UInt32 uintValue = BitConverter.ToUInt32(BitConverter.GetBytes(value), 0);
         HMI.WriteFloat(device1, 43110, TB_write43110.Text);
         Thread.Sleep(15);
       }

@@ -556,9 +556,8 @@ namespace MODBUS.GUI
             {
                 test.Dispose();
             }
-            // Disconnects by the port name currently in the combo box, which may differ from the
-            // port the device was bound to.
-            mmg.DisConnect(comports.Text);
+            // Disconnects the port the device was bound to, whatever the combo box shows now.
+            mmg.DisConnect(device1.ComPortName);
             HMI.Stop();
 
             RBtnComStatus.Text = "未連線";
@@ -650,8 +649,8 @@ namespace MODBUS.GUI
                 test.Dispose();
                 test = null;
             }
-            // Disconnects by the port name shown in the combo box.
-            mmg.DisConnect(comports.Text);
+            // Disconnects the port the device was bound to.
+            mmg.DisConnect(device1.ComPortName);
         }
         #endregion
 
@@ -857,8 +856,8 @@ namespace MODBUS.GUI
         {
             if (e.KeyCode == Keys.Return)
             {
-                if (string.IsNullOrWhiteSpace(TB_write43004.Text)) return;
-                uint val = BitConverter.ToUInt32(BitConverter.GetBytes(Convert.ToSingle(TB_write43004.Text)), 0);
+                if (string.IsNullOrWhiteSpace(TB_write43004.Text) || !float.TryParse(TB_write43004.Text, out float value)) return;
+                uint val = BitConverter.ToUInt32(BitConverter.GetBytes(value), 0);
                 // The float is passed as the raw text from the box.
                 HMI.WriteFloat(device1, 43004, TB_write43004.Text);
                 System.Threading.Thread.Sleep(15);

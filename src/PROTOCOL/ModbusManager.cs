@@ -94,12 +94,12 @@ namespace PROTOCOL
 
         /// <summary>
         /// Stops polling on the port, closes it and drops it and its devices. A name that is not
-        /// connected does nothing.
+        /// connected, or none, does nothing.
         /// </summary>
         public void DisConnect(string portName)
         {
             Port port;
-            if (!ports.TryGetValue(portName, out port))
+            if (portName == null || !ports.TryGetValue(portName, out port))
             {
                 return;
             }

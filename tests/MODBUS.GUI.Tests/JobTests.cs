@@ -97,9 +97,12 @@ namespace MODBUS.GUI.Tests
         [Fact]
         public void Disconnect_AndClosingTheWindow_ClosesThePort()
         {
+            using (new Drive("/dev/ttyUSB8"))
             using (Session s = new Session())
             {
                 s.Connect();
+                // Another port picked after connecting does not change which port closes.
+                s.Do(() => s.Field<ComboBox>("comports").SelectedItem = "/dev/ttyUSB8");
                 s.Click("BtnStop");
                 s.Click("disconnect");
                 Assert.Equal("未連線", s.Text("RBtnComStatus"));
@@ -141,6 +144,7 @@ namespace MODBUS.GUI.Tests
                 s.Connect();
                 s.Enter("TB_write42100", "100");
                 s.Enter("TB_write43004", "16.5");
+                s.Enter("TB_write43004", "1x");
                 s.Enter("TB_write43006", " ");
                 Assert.Equal(new[] { "write 42100 = 100", "write 43004 = 16772 0" }, s.Sent());
                 s.Shows("TB_42100", "100");
@@ -240,7 +244,7 @@ namespace MODBUS.GUI.Tests
         }
 
         [Fact]
-        public void Preset15421_FillsItsBoxesAndWritesItsValuesThenTheSaves()
+        public void Presets_FillTheirBoxesAndWriteTheirValuesThenTheSaves()
         {
             using (Session s = new Session())
             {
@@ -255,6 +259,11 @@ namespace MODBUS.GUI.Tests
                 Assert.Single(writes, w => w.StartsWith("write 43008 "));
                 Assert.Equal("500", s.Text("TB_write43042"));
                 s.Shows("TB_43042", "500");
+                // 15566 writes 42021 twice; both boxes show the 160 that the drive keeps.
+                s.Mark();
+                s.Click("設定15565版本ToolStripMenuItem1");
+                Assert.Equal("write 42021 = 160", s.Sent().Last(w => w.StartsWith("write 42021 ")));
+                Assert.Equal("160", s.Text("TB_write42021"));
             }
         }
 
@@ -289,7 +298,14 @@ namespace MODBUS.GUI.Tests
                 string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".docx");
                 using (WordprocessingDocument document = WordprocessingDocument.Create(path, DocumentFormat.OpenXml.WordprocessingDocumentType.Document))
                 {
-                    document.AddMainDocumentPart().Document = new Document(new Body(new[] { "42104: 33", "43000: 2.5", "40702: 1234" }.Select(t => new Paragraph(new Run(new Text(t))))));
+                    // As a word processor saves it: paragraph properties, a blank paragraph, and
+                    // the section properties last.
+                    document.AddMainDocumentPart().Document = new Document(new Body(
+                        new Paragraph(new ParagraphProperties(), new Run(new Text("42104: 33"))),
+                        new Paragraph(),
+                        new Paragraph(new Run(new Text("43000: 2.5"))),
+                        new Paragraph(new Run(new Text("40702: 1234"))),
+                        new SectionProperties(new PageSize())));
                 }
                 Task answer = s.AnswerFileDialog(path);
                 s.Click("參數下載ToolStripMenuItem");
