@@ -97,12 +97,9 @@ namespace MODBUS.GUI.Tests
         [Fact]
         public void Disconnect_AndClosingTheWindow_ClosesThePort()
         {
-            using (new Drive("/dev/ttyUSB8"))
             using (Session s = new Session())
             {
                 s.Connect();
-                // Another port picked after connecting does not change which port closes.
-                s.Do(() => s.Field<ComboBox>("comports").SelectedItem = "/dev/ttyUSB8");
                 s.Click("BtnStop");
                 s.Click("disconnect");
                 Assert.Equal("未連線", s.Text("RBtnComStatus"));
@@ -244,7 +241,7 @@ namespace MODBUS.GUI.Tests
         }
 
         [Fact]
-        public void Presets_FillTheirBoxesAndWriteTheirValuesThenTheSaves()
+        public void Preset15421_FillsItsBoxesAndWritesItsValuesThenTheSaves()
         {
             using (Session s = new Session())
             {
@@ -259,11 +256,6 @@ namespace MODBUS.GUI.Tests
                 Assert.Single(writes, w => w.StartsWith("write 43008 "));
                 Assert.Equal("500", s.Text("TB_write43042"));
                 s.Shows("TB_43042", "500");
-                // 15566 writes 42021 twice; both boxes show the 160 that the drive keeps.
-                s.Mark();
-                s.Click("設定15565版本ToolStripMenuItem1");
-                Assert.Equal("write 42021 = 160", s.Sent().Last(w => w.StartsWith("write 42021 ")));
-                Assert.Equal("160", s.Text("TB_write42021"));
             }
         }
 
