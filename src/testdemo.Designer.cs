@@ -16,7 +16,7 @@ namespace MODBUS.GUI
         {
             ToolStripMenuItem 檔案ToolStripMenuItem;
             ComponentResourceManager resources = new ComponentResourceManager(typeof(testdemo));
-            cSD21528回到出廠值ToolStripMenuItem = new ToolStripMenuItem();
+            參數上傳ToolStripMenuItem = new ToolStripMenuItem();
             參數下載ToolStripMenuItem = new ToolStripMenuItem();
             modbus功能表ToolStripMenuItem = new ToolStripMenuItem();
             groupBox1 = new GroupBox();
@@ -43,10 +43,10 @@ namespace MODBUS.GUI
             RBtnComStatus = new RadioButton();
             label49 = new Label();
             TB_Station = new TextBox();
-            button1 = new Button();
-            button2 = new Button();
+            BtnSave = new Button();
+            BtnRestart = new Button();
             BtnClrencng = new Button();
-            button3 = new Button();
+            BtnReset = new Button();
             STOP = new Button();
             splitContainer1 = new SplitContainer();
             panel1 = new Panel();
@@ -262,7 +262,7 @@ namespace MODBUS.GUI
             TB_43004 = new TextBox();
             menuStrip1 = new MenuStrip();
             驅動器參數設ToolStripMenuItem = new ToolStripMenuItem();
-            toolStripMenuItem1 = new ToolStripMenuItem();
+            電動夾爪ToolStripMenuItem = new ToolStripMenuItem();
             設定21528ToolStripMenuItem = new ToolStripMenuItem();
             設定15420版本ToolStripMenuItem1 = new ToolStripMenuItem();
             設定15421版本ToolStripMenuItem1 = new ToolStripMenuItem();
@@ -271,14 +271,14 @@ namespace MODBUS.GUI
             設定15561版本ToolStripMenuItem = new ToolStripMenuItem();
             設定15562版本ToolStripMenuItem1 = new ToolStripMenuItem();
             設定15600版本ToolStripMenuItem = new ToolStripMenuItem();
-            toolStripMenuItem3 = new ToolStripMenuItem();
+            設定74600版本ToolStripMenuItem = new ToolStripMenuItem();
             設定74601版本ToolStripMenuItem = new ToolStripMenuItem();
             設定74602版本ToolStripMenuItem = new ToolStripMenuItem();
-            設定ToolStripMenuItem = new ToolStripMenuItem();
+            設定電動缸ToolStripMenuItem = new ToolStripMenuItem();
             設定15425版本ToolStripMenuItem = new ToolStripMenuItem();
-            設定15565版本ToolStripMenuItem1 = new ToolStripMenuItem();
-            toolStripMenuItem2 = new ToolStripMenuItem();
-            toolStripMenuItem4 = new ToolStripMenuItem();
+            設定15566版本ToolStripMenuItem = new ToolStripMenuItem();
+            滑台ToolStripMenuItem = new ToolStripMenuItem();
+            滑台15480ToolStripMenuItem = new ToolStripMenuItem();
             設定15565版本ToolStripMenuItem = new ToolStripMenuItem();
             其它參數ToolStripMenuItem = new ToolStripMenuItem();
             其它參數ToolStripMenuItem1 = new ToolStripMenuItem();
@@ -336,12 +336,12 @@ namespace MODBUS.GUI
             menuStrip1.SuspendLayout();
             SuspendLayout();
             // 
-            // cSD21528回到出廠值ToolStripMenuItem
+            // 參數上傳ToolStripMenuItem
             // 
-            cSD21528回到出廠值ToolStripMenuItem.Name = "cSD21528回到出廠值ToolStripMenuItem";
-            cSD21528回到出廠值ToolStripMenuItem.Size = new Size(158, 22);
-            cSD21528回到出廠值ToolStripMenuItem.Text = "參數上傳";
-            cSD21528回到出廠值ToolStripMenuItem.Click += cSD21528回到出廠值ToolStripMenuItem_Click;
+            參數上傳ToolStripMenuItem.Name = "參數上傳ToolStripMenuItem";
+            參數上傳ToolStripMenuItem.Size = new Size(158, 22);
+            參數上傳ToolStripMenuItem.Text = "參數上傳";
+            參數上傳ToolStripMenuItem.Click += 參數上傳ToolStripMenuItem_Click;
             // 
             // 參數下載ToolStripMenuItem
             // 
@@ -364,10 +364,10 @@ namespace MODBUS.GUI
             groupBox1.Controls.Add(RXSEND);
             groupBox1.Controls.Add(tableLayoutPanel2);
             groupBox1.Controls.Add(tableLayoutPanel1);
-            groupBox1.Controls.Add(button1);
-            groupBox1.Controls.Add(button2);
+            groupBox1.Controls.Add(BtnSave);
+            groupBox1.Controls.Add(BtnRestart);
             groupBox1.Controls.Add(BtnClrencng);
-            groupBox1.Controls.Add(button3);
+            groupBox1.Controls.Add(BtnReset);
             groupBox1.Controls.Add(STOP);
             groupBox1.Dock = DockStyle.Fill;
             groupBox1.Location = new Point(0, 0);
@@ -671,25 +671,25 @@ namespace MODBUS.GUI
             TB_Station.Text = "1";
             TB_Station.TextChanged += TB_Station_TextChanged;
             // 
-            // button1
+            // BtnSave
             // 
-            button1.Location = new Point(27, 409);
-            button1.Name = "button1";
-            button1.Size = new Size(78, 23);
-            button1.TabIndex = 138;
-            button1.Text = "存檔";
-            button1.UseVisualStyleBackColor = true;
-            button1.Click += button1_Click;
+            BtnSave.Location = new Point(27, 409);
+            BtnSave.Name = "BtnSave";
+            BtnSave.Size = new Size(78, 23);
+            BtnSave.TabIndex = 138;
+            BtnSave.Text = "存檔";
+            BtnSave.UseVisualStyleBackColor = true;
+            BtnSave.Click += BtnSave_Click;
             // 
-            // button2
+            // BtnRestart
             // 
-            button2.Location = new Point(27, 380);
-            button2.Name = "button2";
-            button2.Size = new Size(78, 30);
-            button2.TabIndex = 139;
-            button2.Text = "重新開機";
-            button2.UseVisualStyleBackColor = true;
-            button2.Click += button2_Click;
+            BtnRestart.Location = new Point(27, 380);
+            BtnRestart.Name = "BtnRestart";
+            BtnRestart.Size = new Size(78, 30);
+            BtnRestart.TabIndex = 139;
+            BtnRestart.Text = "重新開機";
+            BtnRestart.UseVisualStyleBackColor = true;
+            BtnRestart.Click += BtnRestart_Click;
             // 
             // BtnClrencng
             // 
@@ -702,16 +702,16 @@ namespace MODBUS.GUI
             BtnClrencng.UseVisualStyleBackColor = true;
             BtnClrencng.Click += BtnClrencng_Click;
             // 
-            // button3
+            // BtnReset
             // 
-            button3.Location = new Point(27, 459);
-            button3.Margin = new Padding(3, 2, 3, 2);
-            button3.Name = "button3";
-            button3.Size = new Size(78, 28);
-            button3.TabIndex = 163;
-            button3.Text = "RESET";
-            button3.UseVisualStyleBackColor = true;
-            button3.Click += button3_Click_1;
+            BtnReset.Location = new Point(27, 459);
+            BtnReset.Margin = new Padding(3, 2, 3, 2);
+            BtnReset.Name = "BtnReset";
+            BtnReset.Size = new Size(78, 28);
+            BtnReset.TabIndex = 163;
+            BtnReset.Text = "RESET";
+            BtnReset.UseVisualStyleBackColor = true;
+            BtnReset.Click += BtnReset_Click;
             // 
             // STOP
             // 
@@ -3069,7 +3069,7 @@ namespace MODBUS.GUI
             // 
             驅動器參數設ToolStripMenuItem.AutoToolTip = true;
             驅動器參數設ToolStripMenuItem.BackColor = Color.Transparent;
-            驅動器參數設ToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { toolStripMenuItem1, 設定ToolStripMenuItem, toolStripMenuItem2, 設定15565版本ToolStripMenuItem });
+            驅動器參數設ToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { 電動夾爪ToolStripMenuItem, 設定電動缸ToolStripMenuItem, 滑台ToolStripMenuItem, 設定15565版本ToolStripMenuItem });
             驅動器參數設ToolStripMenuItem.Image = (Image)resources.GetObject("驅動器參數設ToolStripMenuItem.Image");
             驅動器參數設ToolStripMenuItem.Name = "驅動器參數設ToolStripMenuItem";
             驅動器參數設ToolStripMenuItem.RightToLeftAutoMirrorImage = true;
@@ -3078,12 +3078,12 @@ namespace MODBUS.GUI
             驅動器參數設ToolStripMenuItem.MouseLeave += 驅動器參數設ToolStripMenuItem_MouseLeave;
             驅動器參數設ToolStripMenuItem.MouseHover += 驅動器參數設ToolStripMenuItem_MouseHover;
             // 
-            // toolStripMenuItem1
+            // 電動夾爪ToolStripMenuItem
             // 
-            toolStripMenuItem1.DropDownItems.AddRange(new ToolStripItem[] { 設定21528ToolStripMenuItem, 設定15420版本ToolStripMenuItem1, 設定15421版本ToolStripMenuItem1, 設定15422版本ToolStripMenuItem1, 設定15560版本ToolStripMenuItem1, 設定15561版本ToolStripMenuItem, 設定15562版本ToolStripMenuItem1, 設定15600版本ToolStripMenuItem, toolStripMenuItem3, 設定74601版本ToolStripMenuItem, 設定74602版本ToolStripMenuItem });
-            toolStripMenuItem1.Name = "toolStripMenuItem1";
-            toolStripMenuItem1.Size = new Size(193, 22);
-            toolStripMenuItem1.Text = "電動夾爪";
+            電動夾爪ToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { 設定21528ToolStripMenuItem, 設定15420版本ToolStripMenuItem1, 設定15421版本ToolStripMenuItem1, 設定15422版本ToolStripMenuItem1, 設定15560版本ToolStripMenuItem1, 設定15561版本ToolStripMenuItem, 設定15562版本ToolStripMenuItem1, 設定15600版本ToolStripMenuItem, 設定74600版本ToolStripMenuItem, 設定74601版本ToolStripMenuItem, 設定74602版本ToolStripMenuItem });
+            電動夾爪ToolStripMenuItem.Name = "電動夾爪ToolStripMenuItem";
+            電動夾爪ToolStripMenuItem.Size = new Size(193, 22);
+            電動夾爪ToolStripMenuItem.Text = "電動夾爪";
             // 
             // 設定21528ToolStripMenuItem
             // 
@@ -3140,12 +3140,12 @@ namespace MODBUS.GUI
             設定15600版本ToolStripMenuItem.Size = new Size(157, 22);
             設定15600版本ToolStripMenuItem.Text = "設定15600版本";
             // 
-            // toolStripMenuItem3
+            // 設定74600版本ToolStripMenuItem
             // 
-            toolStripMenuItem3.Name = "toolStripMenuItem3";
-            toolStripMenuItem3.Size = new Size(157, 22);
-            toolStripMenuItem3.Text = "設定74600版本";
-            toolStripMenuItem3.Click += toolStripMenuItem3_Click;
+            設定74600版本ToolStripMenuItem.Name = "設定74600版本ToolStripMenuItem";
+            設定74600版本ToolStripMenuItem.Size = new Size(157, 22);
+            設定74600版本ToolStripMenuItem.Text = "設定74600版本";
+            設定74600版本ToolStripMenuItem.Click += 設定74600版本ToolStripMenuItem_Click;
             // 
             // 設定74601版本ToolStripMenuItem
             // 
@@ -3160,13 +3160,13 @@ namespace MODBUS.GUI
             設定74602版本ToolStripMenuItem.Size = new Size(157, 22);
             設定74602版本ToolStripMenuItem.Text = "設定74602版本";
             // 
-            // 設定ToolStripMenuItem
+            // 設定電動缸ToolStripMenuItem
             // 
-            設定ToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { 設定15425版本ToolStripMenuItem, 設定15565版本ToolStripMenuItem1 });
-            設定ToolStripMenuItem.Name = "設定ToolStripMenuItem";
-            設定ToolStripMenuItem.Size = new Size(193, 22);
-            設定ToolStripMenuItem.Text = "設定電動缸";
-            設定ToolStripMenuItem.Click += 設定ToolStripMenuItem_Click;
+            設定電動缸ToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { 設定15425版本ToolStripMenuItem, 設定15566版本ToolStripMenuItem });
+            設定電動缸ToolStripMenuItem.Name = "設定電動缸ToolStripMenuItem";
+            設定電動缸ToolStripMenuItem.Size = new Size(193, 22);
+            設定電動缸ToolStripMenuItem.Text = "設定電動缸";
+            設定電動缸ToolStripMenuItem.Click += 設定電動缸ToolStripMenuItem_Click;
             // 
             // 設定15425版本ToolStripMenuItem
             // 
@@ -3174,26 +3174,26 @@ namespace MODBUS.GUI
             設定15425版本ToolStripMenuItem.Size = new Size(157, 22);
             設定15425版本ToolStripMenuItem.Text = "設定15425版本";
             // 
-            // 設定15565版本ToolStripMenuItem1
+            // 設定15566版本ToolStripMenuItem
             // 
-            設定15565版本ToolStripMenuItem1.Name = "設定15565版本ToolStripMenuItem1";
-            設定15565版本ToolStripMenuItem1.Size = new Size(157, 22);
-            設定15565版本ToolStripMenuItem1.Text = "設定15566版本";
-            設定15565版本ToolStripMenuItem1.Click += 設定15565版本ToolStripMenuItem1_Click;
+            設定15566版本ToolStripMenuItem.Name = "設定15566版本ToolStripMenuItem";
+            設定15566版本ToolStripMenuItem.Size = new Size(157, 22);
+            設定15566版本ToolStripMenuItem.Text = "設定15566版本";
+            設定15566版本ToolStripMenuItem.Click += 設定15566版本ToolStripMenuItem_Click;
             // 
-            // toolStripMenuItem2
+            // 滑台ToolStripMenuItem
             // 
-            toolStripMenuItem2.DropDownItems.AddRange(new ToolStripItem[] { toolStripMenuItem4 });
-            toolStripMenuItem2.Name = "toolStripMenuItem2";
-            toolStripMenuItem2.Size = new Size(193, 22);
-            toolStripMenuItem2.Text = "滑台";
+            滑台ToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { 滑台15480ToolStripMenuItem });
+            滑台ToolStripMenuItem.Name = "滑台ToolStripMenuItem";
+            滑台ToolStripMenuItem.Size = new Size(193, 22);
+            滑台ToolStripMenuItem.Text = "滑台";
             // 
-            // toolStripMenuItem4
+            // 滑台15480ToolStripMenuItem
             // 
-            toolStripMenuItem4.Name = "toolStripMenuItem4";
-            toolStripMenuItem4.Size = new Size(197, 22);
-            toolStripMenuItem4.Text = "KK滑台PICH10=15480";
-            toolStripMenuItem4.Click += toolStripMenuItem4_Click;
+            滑台15480ToolStripMenuItem.Name = "滑台15480ToolStripMenuItem";
+            滑台15480ToolStripMenuItem.Size = new Size(197, 22);
+            滑台15480ToolStripMenuItem.Text = "KK滑台PICH10=15480";
+            滑台15480ToolStripMenuItem.Click += 滑台15480ToolStripMenuItem_Click;
             // 
             // 設定15565版本ToolStripMenuItem
             // 
@@ -3284,7 +3284,7 @@ namespace MODBUS.GUI
             // 檔案ToolStripMenuItem
             // 
             檔案ToolStripMenuItem.DoubleClickEnabled = true;
-            檔案ToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { cSD21528回到出廠值ToolStripMenuItem, 參數下載ToolStripMenuItem, modbus功能表ToolStripMenuItem });
+            檔案ToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { 參數上傳ToolStripMenuItem, 參數下載ToolStripMenuItem, modbus功能表ToolStripMenuItem });
             檔案ToolStripMenuItem.Image = (Image)resources.GetObject("檔案ToolStripMenuItem.Image");
             檔案ToolStripMenuItem.Name = "檔案ToolStripMenuItem";
             檔案ToolStripMenuItem.ShortcutKeyDisplayString = "";

@@ -223,9 +223,9 @@ namespace MODBUS.GUI
                 System.Threading.Thread.Sleep(15);
                 HMI.WriteString(device1, 47000, ("SAVE D0"));
                 System.Threading.Thread.Sleep(15);
-                // Runs the button1 click handler only after every write and save has been sent,
+                // Runs the BtnSave click handler only after every write and save has been sent,
                 // passing on this menu item's sender and args.
-                button1_Click(sender, e);
+                BtnSave_Click(sender, e);
 
             }
 
@@ -767,7 +767,7 @@ namespace MODBUS.GUI
                 System.Threading.Thread.Sleep(15);
                 HMI.WriteString(device1, 47000, ("SAVE D0"));
                 System.Threading.Thread.Sleep(15);
-                button1_Click(sender, e);
+                BtnSave_Click(sender, e);
             }
 
 
@@ -998,7 +998,7 @@ namespace MODBUS.GUI
                 System.Threading.Thread.Sleep(15);
                 HMI.WriteString(device1, 47000, ("SAVE D0"));
                 System.Threading.Thread.Sleep(15);
-                button1_Click(sender, e);
+                BtnSave_Click(sender, e);
             }
 
 

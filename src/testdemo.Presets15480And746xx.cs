@@ -15,7 +15,7 @@ namespace MODBUS.GUI
     /// thread, so the form freezes for at least 390 ms of sleeps (8×5 + 26×10 + 6×15 ms) plus the
     /// time the writes take.
     /// </summary>
-    private void toolStripMenuItem4_Click(object sender, EventArgs e)
+    private void 滑台15480ToolStripMenuItem_Click(object sender, EventArgs e)
     {
       // Each value is set in both the entry box and the value box so the form shows what was sent.
       // The write uses the TB_ box text, so the two must stay equal.
@@ -105,9 +105,9 @@ namespace MODBUS.GUI
       HMI.WriteString(device1, 47000, "SAVE C"); Thread.Sleep(15); 
       HMI.WriteString(device1, 47000, "SAVE D0"); Thread.Sleep(15);
 
-      // Runs the button1 handler with this sender and event args, after the whole preset and the
+      // Runs the BtnSave handler with this sender and event args, after the whole preset and the
       // save commands have been sent.
-      button1_Click(sender, e);
+      BtnSave_Click(sender, e);
     }
     void TB_write43106_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
     {
@@ -133,7 +133,7 @@ namespace MODBUS.GUI
     /// Second preset. Same pattern as the one above, but it writes 42007 and skips 40766 and 43106,
     /// so those keep whatever the device already holds.
     /// </summary>
-    private void toolStripMenuItem3_Click(object sender, EventArgs e)
+    private void 設定74600版本ToolStripMenuItem_Click(object sender, EventArgs e)
     {
       TB_write40711.Text = "200"; TB_40711.Text = "200";
       HMI.WriteWord(device1, 40711, TB_40711.Text); Thread.Sleep(5);
@@ -214,7 +214,7 @@ namespace MODBUS.GUI
       HMI.WriteString(device1, 47000, "FU=1"); Thread.Sleep(15);
       HMI.WriteString(device1, 47000, "SAVE C"); Thread.Sleep(15);
       HMI.WriteString(device1, 47000, "SAVE D0"); Thread.Sleep(15);
-      button1_Click(sender, e);
+      BtnSave_Click(sender, e);
 
     }
     void TB_write42100_KeyDown_1(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -272,7 +272,7 @@ namespace MODBUS.GUI
 
     /// <summary>
     /// Third preset. It writes 42100 and 43106 in addition to most of the registers the other
-    /// presets write, then ends with the same save commands and button1 handler.
+    /// presets write, then ends with the same save commands and BtnSave handler.
     /// </summary>
     private void 設定74601版本ToolStripMenuItem_Click(object sender, EventArgs e)
     {
@@ -356,7 +356,7 @@ namespace MODBUS.GUI
       HMI.WriteString(device1, 47000, "FU=1"); Thread.Sleep(15);
       HMI.WriteString(device1, 47000, "SAVE C"); Thread.Sleep(15);
       HMI.WriteString(device1, 47000, "SAVE D0"); Thread.Sleep(15);
-      button1_Click(sender, e);
+      BtnSave_Click(sender, e);
     }
 
     /// <summary>

@@ -17,7 +17,7 @@ namespace MODBUS.GUI
         /// <summary>
         /// Preset for model version 15561. Each value goes into its form box and to the controller
         /// in the same step, so the screen shows what was sent. Register 42050 receives the version
-        /// number itself. The method ends by running button1_Click once every write is done.
+        /// number itself. The method ends by running BtnSave_Click once every write is done.
         /// </summary>
         private void 設定15561版本ToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -191,9 +191,9 @@ namespace MODBUS.GUI
             Thread.Sleep(15);
             #endregion
 
-            button1_Click(sender, e);
+            BtnSave_Click(sender, e);
         }//設定15561版本
-        private void 設定ToolStripMenuItem_Click(object sender, EventArgs e)
+        private void 設定電動缸ToolStripMenuItem_Click(object sender, EventArgs e)
         {
 
         }
@@ -330,7 +330,7 @@ namespace MODBUS.GUI
             HMI.WriteString(device1, 47000, "SAVE D0");
             Thread.Sleep(15);
             #endregion
-            button1_Click(sender, e);
+            BtnSave_Click(sender, e);
         }//設定15565版本
         /// <summary>
         /// Loads a parameter list from a .docx file and writes each entry to the controller. The
@@ -616,7 +616,7 @@ namespace MODBUS.GUI
         /// This handler writes 15566 to 42050. The values, and the order of the 47000 commands
         /// below, differ from the 15565 preset above.
         /// </summary>
-        private void 設定15565版本ToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void 設定15566版本ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             #region 暫停清除
             TB_write40718.Text = "20";
@@ -787,7 +787,7 @@ namespace MODBUS.GUI
             #endregion
 
 
-            button1_Click(sender, e);
+            BtnSave_Click(sender, e);
 
 
         }//設定15566版本

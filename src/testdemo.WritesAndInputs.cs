@@ -408,7 +408,7 @@ namespace MODBUS.GUI {
 			}
 		}
 
-		private void cSD21528回到出廠值ToolStripMenuItem_Click(object sender, EventArgs e) {
+		private void 參數上傳ToolStripMenuItem_Click(object sender, EventArgs e) {
 			// Export runs only while the connect control is disabled. Otherwise the menu item
 			// returns without doing anything.
 			if (this.connect.Enabled) {
@@ -566,9 +566,9 @@ namespace MODBUS.GUI {
 			Thread.Sleep(15);
 			HMI.WriteString(this.device1, 47000, "SAVE D0");
 			Thread.Sleep(15);
-			// Once every write is done, this calls the button1 click handler, passing on the
+			// Once every write is done, this calls the BtnSave click handler, passing on the
 			// menu's sender and arguments.
-			this.button1_Click(sender, e);
+			this.BtnSave_Click(sender, e);
 		}
 
 		private void modbus功能表ToolStripMenuItem_Click(object sender, EventArgs e) {

@@ -44,8 +44,8 @@ namespace MODBUS.GUI
         private SplitContainer splitContainer1;
         private Label label49;
         private TextBox TB_Station;
-        private Button button2;
-        private Button button1;
+        private Button BtnRestart;
+        private Button BtnSave;
         private Panel MAIN;
         private GroupBox groupBox4;
         private GroupBox groupBox8;
@@ -64,7 +64,7 @@ namespace MODBUS.GUI
         private Button STOP;
         private TextBox TB_write42104;
         private TextBox TB_42104;
-        private Button button3;
+        private Button BtnReset;
         private Button BtnClrencng;
         private Button buttonhome;
         private GroupBox groupBox6;
@@ -168,7 +168,7 @@ namespace MODBUS.GUI
         private TextBox TB_40510;
         private GroupBox groupBox9;
         private MenuStrip menuStrip1;
-        private ToolStripMenuItem cSD21528回到出廠值ToolStripMenuItem;
+        private ToolStripMenuItem 參數上傳ToolStripMenuItem;
         private ToolStripMenuItem 驅動器參數設ToolStripMenuItem;
         private ToolStripMenuItem 參數下載ToolStripMenuItem;
         private ToolStripMenuItem modbus功能表ToolStripMenuItem;
@@ -217,12 +217,12 @@ namespace MODBUS.GUI
         private Label label51;
         private Label label52;
         private Label label53;
-        private ToolStripMenuItem 設定ToolStripMenuItem;
+        private ToolStripMenuItem 設定電動缸ToolStripMenuItem;
         private ToolStripMenuItem 設定15565版本ToolStripMenuItem;
         private ComboBox pn2;
         private TextBox TB_40702;
         private Label label55;
-        private ToolStripMenuItem toolStripMenuItem1;
+        private ToolStripMenuItem 電動夾爪ToolStripMenuItem;
         private ToolStripMenuItem 設定21528ToolStripMenuItem;
         private ToolStripMenuItem 設定15420版本ToolStripMenuItem1;
         private ToolStripMenuItem 設定15421版本ToolStripMenuItem1;
@@ -256,16 +256,16 @@ namespace MODBUS.GUI
         private Label label62;
         private TextBox TB_30033d8;
         private ToolStripMenuItem 設定15425版本ToolStripMenuItem;
-        private ToolStripMenuItem 設定15565版本ToolStripMenuItem1;
+        private ToolStripMenuItem 設定15566版本ToolStripMenuItem;
         private TextBox TB_43002;
         private Label label65;
-        private ToolStripMenuItem toolStripMenuItem2;
-        private ToolStripMenuItem toolStripMenuItem4;
+        private ToolStripMenuItem 滑台ToolStripMenuItem;
+        private ToolStripMenuItem 滑台15480ToolStripMenuItem;
         private Label label66;
         private TextBox TB_write43106;
         private TextBox TB_43106;
         private ToolStripMenuItem 設定74601版本ToolStripMenuItem;
-        private ToolStripMenuItem toolStripMenuItem3;
+        private ToolStripMenuItem 設定74600版本ToolStripMenuItem;
         private TextBox TB_42100;
         private Label label67;
         private Label label68;
@@ -686,7 +686,7 @@ namespace MODBUS.GUI
 
         private void BtnClrencng_Click(object sender, EventArgs e)
         {
-            // Bit 5 is set to 1 here; button3_Click_1 clears the same bit.
+            // Bit 5 is set to 1 here; BtnReset_Click clears the same bit.
             HMI.WriteBit(device1, 5, 1);
             // The 15 ms pause blocks the UI thread and spaces this write from any write that
             // follows.
@@ -732,7 +732,7 @@ namespace MODBUS.GUI
             device1.Station = station;
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void BtnSave_Click(object sender, EventArgs e)
         {
             // The two save commands go in this order to the same text register, with a longer 20
             // ms gap after the first.
@@ -742,13 +742,13 @@ namespace MODBUS.GUI
             System.Threading.Thread.Sleep(15);
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void BtnRestart_Click(object sender, EventArgs e)
         {
             // Sent without a pause, so a command issued right after may follow with no gap.
             HMI.WriteString(device1, 47000, "RESET H");
         }
 
-        private void button3_Click_1(object sender, EventArgs e)
+        private void BtnReset_Click(object sender, EventArgs e)
         {
             HMI.WriteBit(device1, 5, 0);
             System.Threading.Thread.Sleep(15);

@@ -18,7 +18,7 @@ namespace MODBUS.GUI.Tests
     /// </summary>
     public class JobTests
     {
-        private static readonly string[] Commands = { "button1", "button2", "STOP", "RXSEND", "BtnClrencng", "button3", "BtnW0020", "BtnW0020F", "CLRPS", "CLRTXT" };
+        private static readonly string[] Commands = { "BtnSave", "BtnRestart", "STOP", "RXSEND", "BtnClrencng", "BtnReset", "BtnW0020", "BtnW0020F", "CLRPS", "CLRTXT" };
 
         [Fact]
         public void Start_FillsThePortAndBaudLists()
@@ -267,7 +267,7 @@ namespace MODBUS.GUI.Tests
                 s.Connect();
                 string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".docx");
                 Task answer = s.AnswerFileDialog(path);
-                s.Click("cSD21528回到出廠值ToolStripMenuItem");
+                s.Click("參數上傳ToolStripMenuItem");
                 await answer;
                 using (WordprocessingDocument document = WordprocessingDocument.Open(path, false))
                 {
