@@ -374,13 +374,12 @@ namespace MODBUS.GUI
     {
       if (e.KeyCode == Keys.Return)
       {
-        if (String.IsNullOrWhiteSpace(TB_write43110.Text) || !float.TryParse(TB_write43110.Text, out float value))
+        if (String.IsNullOrWhiteSpace(TB_write43110.Text) || !float.TryParse(TB_write43110.Text, out _))
         {  
           return;
         }
         // Text that isn't a number in the current culture returns above, so nothing is
         // written.
-        UInt32 uintValue = BitConverter.ToUInt32(BitConverter.GetBytes(value), 0);
         HMI.WriteFloat(device1, 43110, TB_write43110.Text);
         Thread.Sleep(15);
       }

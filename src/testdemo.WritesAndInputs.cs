@@ -20,12 +20,10 @@ namespace MODBUS.GUI {
 			if (e.KeyCode == Keys.Return) {
 				// Blank or whitespace-only text sends nothing, so Enter on an empty box leaves the
 				// register unchanged.
-				if (string.IsNullOrWhiteSpace(this.TB_write43100.Text) || !float.TryParse(this.TB_write43100.Text, out float value)) {
+				if (string.IsNullOrWhiteSpace(this.TB_write43100.Text) || !float.TryParse(this.TB_write43100.Text, out _)) {
 					return;
 				}
-				// Text that is not a number returns above too, so the write below never runs. The
-				// converted bits are not kept.
-				BitConverter.ToUInt32(BitConverter.GetBytes(value), 0);
+				// Text that is not a number returns above too, so the write below never runs.
 				HMI.WriteFloat(this.device1, 43100, this.TB_write43100.Text);
 				// Each write is followed by a short sleep on the UI thread. This spaces
 				// consecutive writes to the device and freezes the form for that time.
@@ -35,10 +33,9 @@ namespace MODBUS.GUI {
 
 		private void TB_write43102_KeyDown(object sender, KeyEventArgs e) {
 			if (e.KeyCode == Keys.Return) {
-				if (string.IsNullOrWhiteSpace(this.TB_write43102.Text) || !float.TryParse(this.TB_write43102.Text, out float value)) {
+				if (string.IsNullOrWhiteSpace(this.TB_write43102.Text) || !float.TryParse(this.TB_write43102.Text, out _)) {
 					return;
 				}
-				BitConverter.ToUInt32(BitConverter.GetBytes(value), 0);
 				HMI.WriteFloat(this.device1, 43102, this.TB_write43102.Text);
 				Thread.Sleep(15);
 			}
@@ -279,10 +276,9 @@ namespace MODBUS.GUI {
 
 		private void TB_write43008_KeyDown(object sender, KeyEventArgs e) {
 			if (e.KeyCode == Keys.Return) {
-				if (string.IsNullOrWhiteSpace(this.TB_write43008.Text) || !float.TryParse(this.TB_write43008.Text, out float value)) {
+				if (string.IsNullOrWhiteSpace(this.TB_write43008.Text) || !float.TryParse(this.TB_write43008.Text, out _)) {
 					return;
 				}
-				BitConverter.ToUInt32(BitConverter.GetBytes(value), 0);
 				HMI.WriteFloat(this.device1, 43008, this.TB_write43008.Text);
 				Thread.Sleep(15);
 			}
@@ -296,10 +292,9 @@ namespace MODBUS.GUI {
 
 		private void TB_write43010_KeyDown(object sender, KeyEventArgs e) {
 			if (e.KeyCode == Keys.Return) {
-				if (string.IsNullOrWhiteSpace(this.TB_write43010.Text) || !float.TryParse(this.TB_write43010.Text, out float value)) {
+				if (string.IsNullOrWhiteSpace(this.TB_write43010.Text) || !float.TryParse(this.TB_write43010.Text, out _)) {
 					return;
 				}
-				BitConverter.ToUInt32(BitConverter.GetBytes(value), 0);
 				HMI.WriteFloat(this.device1, 43010, this.TB_write43010.Text);
 				Thread.Sleep(15);
 			}
@@ -467,32 +462,32 @@ namespace MODBUS.GUI {
 			this.TB_42106.Text = "1";
 			HMI.WriteWord(this.device1, 42106, this.TB_42106.Text);
 			Thread.Sleep(5);
-			this.TB_write42104.Text = 50.ToString();
-			this.TB_42104.Text = 50.ToString();
+			this.TB_write42104.Text = "50";
+			this.TB_42104.Text = "50";
 			HMI.WriteWord(this.device1, 42104, this.TB_42104.Text);
 			Thread.Sleep(5);
-			this.TB_write40723.Text = 200.ToString();
-			this.TB_40723.Text = 200.ToString();
+			this.TB_write40723.Text = "200";
+			this.TB_40723.Text = "200";
 			HMI.WriteWord(this.device1, 40723, this.TB_40723.Text);
 			Thread.Sleep(5);
 			this.TB_write43102.Text = "300.0";
 			this.TB_43102.Text = "300.0";
 			HMI.WriteFloat(this.device1, 43102, this.TB_43102.Text);
 			Thread.Sleep(5);
-			this.TB_write43100.Text = 0.ToString();
-			this.TB_43100.Text = 0.ToString();
+			this.TB_write43100.Text = "0";
+			this.TB_43100.Text = "0";
 			HMI.WriteFloat(this.device1, 43100, this.TB_43100.Text);
 			Thread.Sleep(5);
-			this.TB_write40718.Text = 999.ToString();
-			this.TB_40718.Text = 999.ToString();
+			this.TB_write40718.Text = "999";
+			this.TB_40718.Text = "999";
 			HMI.WriteWord(this.device1, 40718, this.TB_40718.Text);
 			Thread.Sleep(10);
-			this.TB_write40711.Text = 200.ToString();
-			this.TB_40711.Text = 200.ToString();
+			this.TB_write40711.Text = "200";
+			this.TB_40711.Text = "200";
 			HMI.WriteWord(this.device1, 40711, this.TB_40711.Text);
 			Thread.Sleep(5);
-			this.TB_write42006.Text = 100.ToString();
-			this.TB_42006.Text = 100.ToString();
+			this.TB_write42006.Text = "100";
+			this.TB_42006.Text = "100";
 			HMI.WriteWord(this.device1, 42006, this.TB_42006.Text);
 			Thread.Sleep(5);
 			// 42002 is written directly. "1" matches none of the texts
@@ -502,12 +497,12 @@ namespace MODBUS.GUI {
 			this.TB_42002.Text = "1";
 			HMI.WriteWord(this.device1, 42002, this.TB_42002.Text);
 			Thread.Sleep(10);
-			this.TB_write42021.Text = 300.ToString();
-			this.TB_42021.Text = 300.ToString();
+			this.TB_write42021.Text = "300";
+			this.TB_42021.Text = "300";
 			HMI.WriteWord(this.device1, 42021, this.TB_42021.Text);
 			Thread.Sleep(5);
-			this.TB_write42022.Text = 50.ToString();
-			this.TB_42022.Text = 50.ToString();
+			this.TB_write42022.Text = "50";
+			this.TB_42022.Text = "50";
 			HMI.WriteWord(this.device1, 42022, this.TB_42022.Text);
 			Thread.Sleep(10);
 			this.TB_write43004.Text = "16.1";
@@ -518,8 +513,8 @@ namespace MODBUS.GUI {
 			this.TB_42003.Text = "1";
 			HMI.WriteWord(this.device1, 42003, this.TB_42003.Text);
 			Thread.Sleep(5);
-			this.TB_write42032.Text = 60.ToString();
-			this.TB_42032.Text = 60.ToString();
+			this.TB_write42032.Text = "60";
+			this.TB_42032.Text = "60";
 			HMI.WriteWord(this.device1, 42032, this.TB_42032.Text);
 			Thread.Sleep(5);
 			this.TB_write43006.Text = "20.12";
@@ -532,8 +527,8 @@ namespace MODBUS.GUI {
 			this.TB_42004.Text = "1";
 			HMI.WriteWord(this.device1, 42004, this.TB_42004.Text);
 			Thread.Sleep(5);
-			this.TB_write42042.Text = 60.ToString();
-			this.TB_42042.Text = 60.ToString();
+			this.TB_write42042.Text = "60";
+			this.TB_42042.Text = "60";
 			HMI.WriteWord(this.device1, 42042, this.TB_42042.Text);
 			Thread.Sleep(5);
 			this.TB_write43008.Text = "20.5";
@@ -544,8 +539,8 @@ namespace MODBUS.GUI {
 			this.TB_42005.Text = "1";
 			HMI.WriteWord(this.device1, 42005, this.TB_42005.Text);
 			Thread.Sleep(5);
-			this.TB_write42052.Text = 80.ToString();
-			this.TB_42052.Text = 80.ToString();
+			this.TB_write42052.Text = "80";
+			this.TB_42052.Text = "80";
 			HMI.WriteWord(this.device1, 42052, this.TB_42052.Text);
 			Thread.Sleep(5);
 			this.TB_write43010.Text = "29.5";
@@ -581,8 +576,8 @@ namespace MODBUS.GUI {
 			// Convert.ToInt32 throws on empty or non-numeric text. Bit i of the value drives
 			// ID1X{i}. For example, 5 (binary 101) checks ID1X0 and ID1X2 and clears the other
 			// four. Bits 6 and above are ignored.
-			int num = Convert.ToInt32(this.TB_30006.Text);
-			System.Windows.Forms.CheckBox[] array = new System.Windows.Forms.CheckBox[6] {
+			int bits = Convert.ToInt32(this.TB_30006.Text);
+			System.Windows.Forms.CheckBox[] inputs = new System.Windows.Forms.CheckBox[] {
 				this.ID1X0,
 				this.ID1X1,
 				this.ID1X2,
@@ -590,9 +585,8 @@ namespace MODBUS.GUI {
 				this.ID1X4,
 				this.ID1X5
 			};
-			int num2 = array.Length;
-			for (int i = 0; i < num2; i++) {
-				array[i].Checked = (num >> i & 1) == 1;
+			for (int i = 0; i < inputs.Length; i++) {
+				inputs[i].Checked = (bits >> i & 1) == 1;
 			}
 		}
 
@@ -670,7 +664,7 @@ namespace MODBUS.GUI {
 		/// to btnoff5 follow the same pattern with their own numbers.
 		/// </summary>
 		private void boxin2off_MouseDown(object sender, MouseEventArgs e) {
-			this.TB_40401.Text = 2.ToString();
+			this.TB_40401.Text = "2";
 			HMI.WriteWord(this.device1, 40401, this.TB_40401.Text);
 			Thread.Sleep(5);
 			this.btnoff2.Visible = false;
@@ -684,7 +678,7 @@ namespace MODBUS.GUI {
 		}
 
 		private void btnoff2_MouseDown(object sender, MouseEventArgs e) {
-			this.TB_40401.Text = 2.ToString();
+			this.TB_40401.Text = "2";
 			HMI.WriteWord(this.device1, 40401, this.TB_40401.Text);
 			Thread.Sleep(5);
 			this.btnoff2.Visible = false;
@@ -698,7 +692,7 @@ namespace MODBUS.GUI {
 		}
 
 		private void btnoff3_MouseDown(object sender, MouseEventArgs e) {
-			this.TB_40401.Text = 3.ToString();
+			this.TB_40401.Text = "3";
 			HMI.WriteWord(this.device1, 40401, this.TB_40401.Text);
 			Thread.Sleep(5);
 			this.btnoff3.Visible = false;
@@ -712,7 +706,7 @@ namespace MODBUS.GUI {
 		}
 
 		private void btnoff4_MouseDown(object sender, MouseEventArgs e) {
-			this.TB_40401.Text = 4.ToString();
+			this.TB_40401.Text = "4";
 			HMI.WriteWord(this.device1, 40401, this.TB_40401.Text);
 			Thread.Sleep(5);
 			this.btnoff4.Visible = false;
@@ -726,7 +720,7 @@ namespace MODBUS.GUI {
 		}
 
 		private void btnoff5_MouseDown(object sender, MouseEventArgs e) {
-			this.TB_40401.Text = 5.ToString();
+			this.TB_40401.Text = "5";
 			HMI.WriteWord(this.device1, 40401, this.TB_40401.Text);
 			Thread.Sleep(5);
 			this.btnoff5.Visible = false;

@@ -722,9 +722,7 @@ namespace MODBUS.GUI
 
             int station;
 
-            bool Result = int.TryParse(TB_Station.Text, out station);
-
-            if (!Result)
+            if (!int.TryParse(TB_Station.Text, out station))
             {
                 return;
             }
@@ -856,8 +854,7 @@ namespace MODBUS.GUI
         {
             if (e.KeyCode == Keys.Return)
             {
-                if (string.IsNullOrWhiteSpace(TB_write43004.Text) || !float.TryParse(TB_write43004.Text, out float value)) return;
-                uint val = BitConverter.ToUInt32(BitConverter.GetBytes(value), 0);
+                if (string.IsNullOrWhiteSpace(TB_write43004.Text) || !float.TryParse(TB_write43004.Text, out _)) return;
                 // The float is passed as the raw text from the box.
                 HMI.WriteFloat(device1, 43004, TB_write43004.Text);
                 System.Threading.Thread.Sleep(15);
