@@ -32,7 +32,7 @@ namespace MODBUS.GUI
             NumUDTimeout = new NumericUpDown();
             comports = new ComboBox();
             LblComPort = new Label();
-            buadrates = new ComboBox();
+            baudrates = new ComboBox();
             LblBaud = new Label();
             status = new Label();
             LblRetryCount = new Label();
@@ -92,10 +92,10 @@ namespace MODBUS.GUI
             TB_30033d8 = new TextBox();
             label54 = new Label();
             groupBox11 = new GroupBox();
-            geend2picture = new PictureBox();
+            green2picture = new PictureBox();
             red2picture = new PictureBox();
             groupBox10 = new GroupBox();
-            geenpicture = new PictureBox();
+            greenpicture = new PictureBox();
             redpicture = new PictureBox();
             label37 = new Label();
             label3 = new Label();
@@ -305,10 +305,10 @@ namespace MODBUS.GUI
             MAIN.SuspendLayout();
             groupBox3.SuspendLayout();
             groupBox11.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)geend2picture).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)green2picture).BeginInit();
             ((System.ComponentModel.ISupportInitialize)red2picture).BeginInit();
             groupBox10.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)geenpicture).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)greenpicture).BeginInit();
             ((System.ComponentModel.ISupportInitialize)redpicture).BeginInit();
             groupBox4.SuspendLayout();
             groupBox12.SuspendLayout();
@@ -490,7 +490,7 @@ namespace MODBUS.GUI
             tableLayoutPanel1.Controls.Add(NumUDTimeout, 1, 3);
             tableLayoutPanel1.Controls.Add(comports, 1, 0);
             tableLayoutPanel1.Controls.Add(LblComPort, 0, 0);
-            tableLayoutPanel1.Controls.Add(buadrates, 1, 2);
+            tableLayoutPanel1.Controls.Add(baudrates, 1, 2);
             tableLayoutPanel1.Controls.Add(LblBaud, 0, 2);
             tableLayoutPanel1.Controls.Add(status, 0, 6);
             tableLayoutPanel1.Controls.Add(LblRetryCount, 0, 5);
@@ -547,16 +547,16 @@ namespace MODBUS.GUI
             LblComPort.Text = "通訊埠";
             LblComPort.TextAlign = ContentAlignment.MiddleCenter;
             // 
-            // buadrates
+            // baudrates
             // 
-            buadrates.Dock = DockStyle.Fill;
-            buadrates.FormattingEnabled = true;
-            buadrates.Location = new Point(68, 54);
-            buadrates.Margin = new Padding(3, 2, 3, 2);
-            buadrates.Name = "buadrates";
-            buadrates.Size = new Size(60, 20);
-            buadrates.TabIndex = 2;
-            buadrates.Text = "115200";
+            baudrates.Dock = DockStyle.Fill;
+            baudrates.FormattingEnabled = true;
+            baudrates.Location = new Point(68, 54);
+            baudrates.Margin = new Padding(3, 2, 3, 2);
+            baudrates.Name = "baudrates";
+            baudrates.Size = new Size(60, 20);
+            baudrates.TabIndex = 2;
+            baudrates.Text = "115200";
             // 
             // LblBaud
             // 
@@ -1238,7 +1238,7 @@ namespace MODBUS.GUI
             // 
             // groupBox11
             // 
-            groupBox11.Controls.Add(geend2picture);
+            groupBox11.Controls.Add(green2picture);
             groupBox11.Controls.Add(red2picture);
             groupBox11.Location = new Point(80, 443);
             groupBox11.Name = "groupBox11";
@@ -1247,15 +1247,15 @@ namespace MODBUS.GUI
             groupBox11.TabStop = false;
             groupBox11.Text = "out";
             // 
-            // geend2picture
+            // green2picture
             // 
-            geend2picture.Image = (Image)resources.GetObject("geend2picture.Image");
-            geend2picture.Location = new Point(6, 17);
-            geend2picture.Name = "geend2picture";
-            geend2picture.Size = new Size(32, 32);
-            geend2picture.TabIndex = 254;
-            geend2picture.TabStop = false;
-            geend2picture.Visible = false;
+            green2picture.Image = (Image)resources.GetObject("green2picture.Image");
+            green2picture.Location = new Point(6, 17);
+            green2picture.Name = "green2picture";
+            green2picture.Size = new Size(32, 32);
+            green2picture.TabIndex = 254;
+            green2picture.TabStop = false;
+            green2picture.Visible = false;
             // 
             // red2picture
             // 
@@ -1269,7 +1269,7 @@ namespace MODBUS.GUI
             // 
             // groupBox10
             // 
-            groupBox10.Controls.Add(geenpicture);
+            groupBox10.Controls.Add(greenpicture);
             groupBox10.Controls.Add(redpicture);
             groupBox10.Location = new Point(30, 443);
             groupBox10.Name = "groupBox10";
@@ -1278,15 +1278,15 @@ namespace MODBUS.GUI
             groupBox10.TabStop = false;
             groupBox10.Text = "rpm";
             // 
-            // geenpicture
+            // greenpicture
             // 
-            geenpicture.Image = (Image)resources.GetObject("geenpicture.Image");
-            geenpicture.Location = new Point(6, 17);
-            geenpicture.Name = "geenpicture";
-            geenpicture.Size = new Size(32, 32);
-            geenpicture.TabIndex = 254;
-            geenpicture.TabStop = false;
-            geenpicture.Visible = false;
+            greenpicture.Image = (Image)resources.GetObject("greenpicture.Image");
+            greenpicture.Location = new Point(6, 17);
+            greenpicture.Name = "greenpicture";
+            greenpicture.Size = new Size(32, 32);
+            greenpicture.TabIndex = 254;
+            greenpicture.TabStop = false;
+            greenpicture.Visible = false;
             // 
             // redpicture
             // 
@@ -3335,10 +3335,10 @@ namespace MODBUS.GUI
             groupBox3.ResumeLayout(false);
             groupBox3.PerformLayout();
             groupBox11.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)geend2picture).EndInit();
+            ((System.ComponentModel.ISupportInitialize)green2picture).EndInit();
             ((System.ComponentModel.ISupportInitialize)red2picture).EndInit();
             groupBox10.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)geenpicture).EndInit();
+            ((System.ComponentModel.ISupportInitialize)greenpicture).EndInit();
             ((System.ComponentModel.ISupportInitialize)redpicture).EndInit();
             groupBox4.ResumeLayout(false);
             groupBox12.ResumeLayout(false);

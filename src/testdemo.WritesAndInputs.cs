@@ -636,11 +636,11 @@ namespace MODBUS.GUI {
 		/// </summary>
 		private void TB_30010_TextChanged(object sender, EventArgs e) {
 			if (this.TB_30010.Text == "0") {
-				this.geend2picture.Visible = false;
+				this.green2picture.Visible = false;
 				this.red2picture.Visible = true;
 			}
 			else {
-				this.geend2picture.Visible = true;
+				this.green2picture.Visible = true;
 				this.red2picture.Visible = false;
 			}
 		}
@@ -649,11 +649,11 @@ namespace MODBUS.GUI {
 			// This is the opposite sense from TB_30010: "0" shows green here, and any other text
 			// shows red.
 			if (this.TB_30001.Text == "0") {
-				this.geenpicture.Visible = true;
+				this.greenpicture.Visible = true;
 				this.redpicture.Visible = false;
 			}
 			else {
-				this.geenpicture.Visible = false;
+				this.greenpicture.Visible = false;
 				this.redpicture.Visible = true;
 			}
 		}

@@ -16,7 +16,7 @@ namespace MODBUS.GUI
         private ModbusManager mmg = ModbusManager.Instance;
         private Dictionary<int, DataType> address;
         private List<int> dev1Regs = new List<int>();
-        private List<TextBox> textBoxs = new List<TextBox>();
+        private List<TextBox> textBoxes = new List<TextBox>();
         public int MSC1 = 1;
         public int MSC2 = 1;
         public float baseValue = 1;
@@ -24,7 +24,7 @@ namespace MODBUS.GUI
         private IContainer components;
         private GroupBox groupBox1;
         public ComboBox comports;
-        public ComboBox buadrates;
+        public ComboBox baudrates;
         private Button disconnect;
         private Label status;
         private Button connect;
@@ -180,11 +180,11 @@ namespace MODBUS.GUI
         private CheckBox ID1X2;
         private CheckBox ID1X1;
         private CheckBox ID1X0;
-        private PictureBox geenpicture;
+        private PictureBox greenpicture;
         private PictureBox redpicture;
         private GroupBox groupBox10;
         private GroupBox groupBox11;
-        private PictureBox geend2picture;
+        private PictureBox green2picture;
         private PictureBox red2picture;
         private PictureBox btnon2;
         private PictureBox btnoff2;
@@ -364,60 +364,60 @@ namespace MODBUS.GUI
             device1 = HMI.CreateDevice(station, address);
             // The boxes are added in the same register order as the address table above; a new
             // register needs an entry in both places, in matching position.
-            textBoxs.Add(TB_30001);
-            textBoxs.Add(TB_30002);
-            textBoxs.Add(TB_30004);
-            textBoxs.Add(TB_30006);
-            textBoxs.Add(TB_30008);
-            textBoxs.Add(TB_30009);
-            textBoxs.Add(TB_30010);
-            textBoxs.Add(TB_30033);
-            textBoxs.Add(TB_30034);
-            textBoxs.Add(TB_40400);
-            textBoxs.Add(TB_40401);
-            textBoxs.Add(TB_40702);
-            textBoxs.Add(TB_40711);
-            textBoxs.Add(TB_40718);
-            textBoxs.Add(TB_40723);
-            textBoxs.Add(TB_40725); 
-            textBoxs.Add(TB_40766);
-            textBoxs.Add(TB_40776);
-            textBoxs.Add(TB_40510);
-            textBoxs.Add(TB_40528);
-            textBoxs.Add(TB_42002);
-            textBoxs.Add(TB_42003);
-            textBoxs.Add(TB_42004);
-            textBoxs.Add(TB_42005);
-            textBoxs.Add(TB_42006);
-            textBoxs.Add(TB_42007);
-            textBoxs.Add(TB_42021);
-            textBoxs.Add(TB_42022);
-            textBoxs.Add(TB_42032);
-            textBoxs.Add(TB_42042);
-            textBoxs.Add(TB_42050);
-            textBoxs.Add(TB_42052);
-            textBoxs.Add(TB_42100);
-            textBoxs.Add(TB_42104);
-            textBoxs.Add(TB_42105);
-            textBoxs.Add(TB_42106);
-            textBoxs.Add(TB_42111);
-            textBoxs.Add(TB_43000);
-            textBoxs.Add(TB_43002);
-            textBoxs.Add(TB_43004);
-            textBoxs.Add(TB_43006);
-            textBoxs.Add(TB_43008);
-            textBoxs.Add(TB_43010);
-            textBoxs.Add(TB_43012);
-            textBoxs.Add(TB_43022);
-            textBoxs.Add(TB_43032);
-            textBoxs.Add(TB_43042);
-            textBoxs.Add(TB_43100);
-            textBoxs.Add(TB_43102);
-            textBoxs.Add(TB_43104);
-            textBoxs.Add(TB_43106); 
-            textBoxs.Add(TB_43108); 
-            textBoxs.Add(TB_43110); 
-            HMI.SetControls(ref device1, textBoxs);
+            textBoxes.Add(TB_30001);
+            textBoxes.Add(TB_30002);
+            textBoxes.Add(TB_30004);
+            textBoxes.Add(TB_30006);
+            textBoxes.Add(TB_30008);
+            textBoxes.Add(TB_30009);
+            textBoxes.Add(TB_30010);
+            textBoxes.Add(TB_30033);
+            textBoxes.Add(TB_30034);
+            textBoxes.Add(TB_40400);
+            textBoxes.Add(TB_40401);
+            textBoxes.Add(TB_40702);
+            textBoxes.Add(TB_40711);
+            textBoxes.Add(TB_40718);
+            textBoxes.Add(TB_40723);
+            textBoxes.Add(TB_40725); 
+            textBoxes.Add(TB_40766);
+            textBoxes.Add(TB_40776);
+            textBoxes.Add(TB_40510);
+            textBoxes.Add(TB_40528);
+            textBoxes.Add(TB_42002);
+            textBoxes.Add(TB_42003);
+            textBoxes.Add(TB_42004);
+            textBoxes.Add(TB_42005);
+            textBoxes.Add(TB_42006);
+            textBoxes.Add(TB_42007);
+            textBoxes.Add(TB_42021);
+            textBoxes.Add(TB_42022);
+            textBoxes.Add(TB_42032);
+            textBoxes.Add(TB_42042);
+            textBoxes.Add(TB_42050);
+            textBoxes.Add(TB_42052);
+            textBoxes.Add(TB_42100);
+            textBoxes.Add(TB_42104);
+            textBoxes.Add(TB_42105);
+            textBoxes.Add(TB_42106);
+            textBoxes.Add(TB_42111);
+            textBoxes.Add(TB_43000);
+            textBoxes.Add(TB_43002);
+            textBoxes.Add(TB_43004);
+            textBoxes.Add(TB_43006);
+            textBoxes.Add(TB_43008);
+            textBoxes.Add(TB_43010);
+            textBoxes.Add(TB_43012);
+            textBoxes.Add(TB_43022);
+            textBoxes.Add(TB_43032);
+            textBoxes.Add(TB_43042);
+            textBoxes.Add(TB_43100);
+            textBoxes.Add(TB_43102);
+            textBoxes.Add(TB_43104);
+            textBoxes.Add(TB_43106); 
+            textBoxes.Add(TB_43108); 
+            textBoxes.Add(TB_43110); 
+            HMI.SetControls(ref device1, textBoxes);
         }
         public testdemo()
         {
@@ -484,7 +484,7 @@ namespace MODBUS.GUI
 
             // Serial framing is fixed at 8 data bits, no parity and one stop bit; only port, baud,
             // timeout, delay and retry count come from the form.
-            HMI.ModbusManagerConnect(comports.Text, buadrates.Text, 8, System.IO.Ports.Parity.None, false, System.IO.Ports.StopBits.One, false, timeout, delaytime, retryCount);
+            HMI.ModbusManagerConnect(comports.Text, baudrates.Text, 8, System.IO.Ports.Parity.None, false, System.IO.Ports.StopBits.One, false, timeout, delaytime, retryCount);
             RBtnComStatus.Text = "連線中";
             RBtnComStatus.Checked = true;
             connect.Enabled = false;
@@ -526,8 +526,8 @@ namespace MODBUS.GUI
         #region 建構BaudRate comboboxs
         private void InitializeCombobox()
         {
-            object[] boadrates = new object[] { 9600, 38400, 57600, 115200 };
-            buadrates.Items.AddRange(boadrates);
+            object[] rates = new object[] { 9600, 38400, 57600, 115200 };
+            baudrates.Items.AddRange(rates);
         }
         #endregion
 
@@ -606,7 +606,7 @@ namespace MODBUS.GUI
                         {
                             if (!string.Equals(obj.ToString(), "System.Object"))
                             {
-                                textBoxs[count++].Text = obj.ToString();
+                                textBoxes[count++].Text = obj.ToString();
                             }
                         }
                     }

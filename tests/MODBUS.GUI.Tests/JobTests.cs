@@ -26,7 +26,7 @@ namespace MODBUS.GUI.Tests
             using (Session s = new Session())
             {
                 Assert.Contains(Session.Port, s.Get(() => s.Field<ComboBox>("comports").Items.Cast<string>().ToList()));
-                Assert.Equal(new object[] { 9600, 38400, 57600, 115200 }, s.Get(() => s.Field<ComboBox>("buadrates").Items.Cast<object>().ToArray()));
+                Assert.Equal(new object[] { 9600, 38400, 57600, 115200 }, s.Get(() => s.Field<ComboBox>("baudrates").Items.Cast<object>().ToArray()));
                 Assert.True(s.Get(() => s.Field<Button>("connect").Enabled));
                 Assert.False(s.Get(() => s.Field<Button>("BtnStart").Enabled));
             }
@@ -71,7 +71,7 @@ namespace MODBUS.GUI.Tests
                 s.Shows("TB_30033d8", "3600");
                 Assert.Equal(new[] { true, false, true, false, false, false }, s.Get(() => new[] { "ID1X0", "ID1X1", "ID1X2", "ID1X3", "ID1X4", "ID1X5" }.Select(x => s.Field<CheckBox>(x).Checked).ToArray()));
                 // 30001 = 3 lights the red lamp, 30010 = 0 its own red one.
-                Assert.Equal(new[] { false, true, false, true }, s.Get(() => new[] { "geenpicture", "redpicture", "geend2picture", "red2picture" }.Select(x => s.Field<PictureBox>(x).Visible).ToArray()));
+                Assert.Equal(new[] { false, true, false, true }, s.Get(() => new[] { "greenpicture", "redpicture", "green2picture", "red2picture" }.Select(x => s.Field<PictureBox>(x).Visible).ToArray()));
                 Assert.True(s.Get(() => s.Field<GroupBox>("groupBox5").Enabled && s.Field<GroupBox>("IN3Box").Enabled));
             }
         }

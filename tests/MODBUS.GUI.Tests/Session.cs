@@ -211,7 +211,7 @@ namespace MODBUS.GUI.Tests
             Do(() =>
             {
                 Field<ComboBox>("comports").SelectedItem = Port;
-                Field<ComboBox>("buadrates").SelectedItem = 9600;
+                Field<ComboBox>("baudrates").SelectedItem = 9600;
                 Field<NumericUpDown>("NumUDTimeout").Value = 100;
                 Field<NumericUpDown>("NumUDDelayTime").Value = 5;
             });
