@@ -283,10 +283,10 @@ namespace MODBUS.GUI
             if (e.KeyCode.Equals(System.Windows.Forms.Keys.Return))
             {
                 // Empty or whitespace text sends nothing.
-                if (string.IsNullOrWhiteSpace(TB_write43104.Text) || !float.TryParse(TB_write43104.Text, out _))
+                if (string.IsNullOrWhiteSpace(TB_write43104.Text))
                     return;
-                // The text parses with the current culture. Text it cannot parse returns above,
-                // before any write is made.
+                // HMI.WriteFloat parses with the current culture and sends nothing for text it
+                // cannot parse.
                 HMI.WriteFloat(device1, 43104, TB_write43104.Text);
                 System.Threading.Thread.Sleep(15);
             }

@@ -374,12 +374,11 @@ namespace MODBUS.GUI
     {
       if (e.KeyCode == Keys.Return)
       {
-        if (String.IsNullOrWhiteSpace(TB_write43110.Text) || !float.TryParse(TB_write43110.Text, out _))
+        if (String.IsNullOrWhiteSpace(TB_write43110.Text))
         {  
           return;
         }
-        // Text that isn't a number in the current culture returns above, so nothing is
-        // written.
+        // HMI.WriteFloat sends nothing for text that isn't a number in the current culture.
         HMI.WriteFloat(device1, 43110, TB_write43110.Text);
         Thread.Sleep(15);
       }

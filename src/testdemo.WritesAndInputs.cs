@@ -20,10 +20,10 @@ namespace MODBUS.GUI {
 			if (e.KeyCode == Keys.Return) {
 				// Blank or whitespace-only text sends nothing, so Enter on an empty box leaves the
 				// register unchanged.
-				if (string.IsNullOrWhiteSpace(this.TB_write43100.Text) || !float.TryParse(this.TB_write43100.Text, out _)) {
+				if (string.IsNullOrWhiteSpace(this.TB_write43100.Text)) {
 					return;
 				}
-				// Text that is not a number returns above too, so the write below never runs.
+				// HMI.WriteFloat sends nothing for text that is not a number.
 				HMI.WriteFloat(this.device1, 43100, this.TB_write43100.Text);
 				// Each write is followed by a short sleep on the UI thread. This spaces
 				// consecutive writes to the device and freezes the form for that time.
@@ -33,7 +33,7 @@ namespace MODBUS.GUI {
 
 		private void TB_write43102_KeyDown(object sender, KeyEventArgs e) {
 			if (e.KeyCode == Keys.Return) {
-				if (string.IsNullOrWhiteSpace(this.TB_write43102.Text) || !float.TryParse(this.TB_write43102.Text, out _)) {
+				if (string.IsNullOrWhiteSpace(this.TB_write43102.Text)) {
 					return;
 				}
 				HMI.WriteFloat(this.device1, 43102, this.TB_write43102.Text);
@@ -255,8 +255,8 @@ namespace MODBUS.GUI {
 		}
 
 		/// <summary>
-		/// Unlike 43008 and 43010, this float handler has no local float.TryParse, so non-numeric
-		/// text reaches HMI.WriteFloat.
+		/// Like the other float handlers, this one leaves non-numeric text to HMI.WriteFloat, which
+		/// sends nothing for it.
 		/// </summary>
 		private void TB_write43006_KeyDown(object sender, KeyEventArgs e) {
 			if (e.KeyCode == Keys.Return) {
@@ -276,7 +276,7 @@ namespace MODBUS.GUI {
 
 		private void TB_write43008_KeyDown(object sender, KeyEventArgs e) {
 			if (e.KeyCode == Keys.Return) {
-				if (string.IsNullOrWhiteSpace(this.TB_write43008.Text) || !float.TryParse(this.TB_write43008.Text, out _)) {
+				if (string.IsNullOrWhiteSpace(this.TB_write43008.Text)) {
 					return;
 				}
 				HMI.WriteFloat(this.device1, 43008, this.TB_write43008.Text);
@@ -292,7 +292,7 @@ namespace MODBUS.GUI {
 
 		private void TB_write43010_KeyDown(object sender, KeyEventArgs e) {
 			if (e.KeyCode == Keys.Return) {
-				if (string.IsNullOrWhiteSpace(this.TB_write43010.Text) || !float.TryParse(this.TB_write43010.Text, out _)) {
+				if (string.IsNullOrWhiteSpace(this.TB_write43010.Text)) {
 					return;
 				}
 				HMI.WriteFloat(this.device1, 43010, this.TB_write43010.Text);

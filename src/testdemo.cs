@@ -854,7 +854,7 @@ namespace MODBUS.GUI
         {
             if (e.KeyCode == Keys.Return)
             {
-                if (string.IsNullOrWhiteSpace(TB_write43004.Text) || !float.TryParse(TB_write43004.Text, out _)) return;
+                if (string.IsNullOrWhiteSpace(TB_write43004.Text)) return;
                 // The float is passed as the raw text from the box.
                 HMI.WriteFloat(device1, 43004, TB_write43004.Text);
                 System.Threading.Thread.Sleep(15);
